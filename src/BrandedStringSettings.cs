@@ -576,7 +576,7 @@ namespace Alvenix.Liquid.Client.Branding
         [ApplicationScopedSetting]
         public string TickerFormatStringTradeTraderMyCompanys
         {
-            get { return GetString("TickerFormatStringTradeNewTraderMyCompanysOrder"); }
+            get { return GetString("TickerFormatStringTradeTraderMyCompanys"); }
         }
 
         [ApplicationScopedSetting]
