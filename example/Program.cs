@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Alvenix.Liquid.Client.Branding;
+using Alvenix.Liquid.Client.Branding.Properties;
 
 namespace BrandingExample
 {
@@ -23,6 +24,9 @@ namespace BrandingExample
             {
                 Console.WriteLine(reader.ReadLine());
             }
+
+            Console.WriteLine("Login header image: {0}", Resources.branding_loginheader.Size);
+            Console.WriteLine("Default table grid layout: {0}", Resources.Default_Grid_Layout_Xml_TableGrid);
         }
     }
 }

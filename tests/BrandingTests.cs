@@ -1,7 +1,10 @@
 using System;
 using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Xml;
 using Alvenix.Liquid.Client.Branding;
 using Xunit;
 
@@ -89,6 +92,27 @@ namespace Alvenix.Liquid.Client.Branding.Tests
             using (var reader = new StreamReader(BrandingStreams.GetTermsAndConditionsStream()))
             {
                 Assert.Contains("<title>Terms and Conditions</title>", reader.ReadToEnd());
+            }
+        }
+    }
+
+    public class ResourcesTests
+    {
+        [Fact]
+        public void EveryImageAndLayoutIsServed()
+        {
+            var properties = typeof(Properties.Resources).GetProperties(BindingFlags.Public | BindingFlags.Static);
+            var images = properties.Where(p => p.PropertyType == typeof(Bitmap)).ToList();
+            var layouts = properties.Where(p => p.PropertyType == typeof(string)).ToList();
+            Assert.Equal(41, images.Count);
+            Assert.Equal(41, layouts.Count);
+            foreach (var image in images)
+            {
+                Assert.IsType<Bitmap>(image.GetValue(null));
+            }
+            foreach (var layout in layouts)
+            {
+                new XmlDocument().LoadXml((string)layout.GetValue(null));
             }
         }
     }
