@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
-using Alvenix.Liquid.Client.Branding;
 using Xunit;
 
 namespace Alvenix.Liquid.Client.Branding.Tests
