@@ -5,7 +5,7 @@ using Alvenix.Liquid.Client.Branding.Properties;
 
 namespace BrandingExample
 {
-    // Does a caller's part: reads the branding library's texts, defaults and terms page.
+    // Does a caller's part: reads the branding library's texts, defaults, terms page, an image and a layout.
     public static class Program
     {
         public static void Main(string[] args)
