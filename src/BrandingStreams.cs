@@ -7,7 +7,7 @@ namespace Alvenix.Liquid.Client.Branding
         public static Stream GetTermsAndConditionsStream()
         {
             // Returns null when no resource with this namespace-prefixed name is embedded.
-            return typeof(BrandingStreams).Assembly.GetManifestResourceStream((typeof(BrandingStreams).Namespace + ".TermsAndConditions.htm"));
+            return typeof(BrandingStreams).Assembly.GetManifestResourceStream(typeof(BrandingStreams).Namespace + ".TermsAndConditions.htm");
         }
     }
 }
