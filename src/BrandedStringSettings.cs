@@ -52,8 +52,7 @@ namespace Alvenix.Liquid.Client.Branding
         /// </summary>
         internal string GetString(string name)
         {
-            var property = Properties[name];
-            return (property != null) ? (string)this[name] : String.Format("Unknown string resource {0}", name);
+            return Properties[name] != null ? (string)this[name] : String.Format("Unknown string resource {0}", name);
         }
 
         /// <summary>
@@ -61,8 +60,7 @@ namespace Alvenix.Liquid.Client.Branding
         /// </summary>
         internal bool GetBool(string name)
         {
-            var property = Properties[name];
-            return (property != null) ? (bool)this[name] : false;
+            return Properties[name] != null ? (bool)this[name] : false;
         }
 
         /// <summary>
